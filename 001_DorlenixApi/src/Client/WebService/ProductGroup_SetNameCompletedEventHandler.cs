@@ -1,0 +1,9 @@
+namespace Dorlenix.Api.Client.WebService
+{
+    using System.ComponentModel;
+
+
+    /// <remarks/>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    public delegate void ProductGroup_SetNameCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+}

@@ -1,0 +1,6 @@
+namespace Dorlenix.Api.Client.WebService
+{
+    /// <remarks/>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    public delegate void Product_UpdateFromDataArrayCompletedEventHandler(object sender, Product_UpdateFromDataArrayCompletedEventArgs e);
+}

@@ -1,0 +1,6 @@
+namespace Dorlenix.Api.Client.WebService
+{
+    /// <remarks/>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    public delegate void Unit_UpdateFromDataCompletedEventHandler(object sender, Unit_UpdateFromDataCompletedEventArgs e);
+}

@@ -1,0 +1,22 @@
+namespace Dorlenix.Api.Client.WebService
+{
+    using System.Xml.Serialization;
+
+
+    /// <remarks/>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://dorlenix.com")]
+    public enum VatAccountType
+    {
+        
+        /// <remarks/>
+        OutputSales,
+        
+        /// <remarks/>
+        InputPurchase,
+        
+        /// <remarks/>
+        PurchasedProductsAbroad,
+    }
+}

@@ -1,0 +1,17 @@
+namespace Dorlenix.Api.Data
+{
+	/// <summary>
+	///  The contract for EmployeeGroupData
+	/// </summary>
+	public interface IEmployeeGroupData
+	{ 
+		/// <summary>
+		/// Number is read only; only Name can be edited.
+		/// </summary>
+		int Number { get; }
+		string Name { get; set; }
+
+		bool Equals(object obj);
+		int GetHashCode();
+	}
+}

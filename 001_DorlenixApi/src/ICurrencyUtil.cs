@@ -1,0 +1,10 @@
+namespace Dorlenix.Api {
+	// This is the currency utility class.
+	public interface ICurrencyUtil {
+		// Get all the currencies.
+		ICurrency[] GetAll();
+
+		// Get currency by its code.
+		ICurrency FindByCode(string code);
+	}
+}
