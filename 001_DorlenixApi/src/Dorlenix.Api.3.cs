@@ -6,39 +6,6 @@ namespace Dorlenix.Api
 {
     public partial class DorlenixSession : ISession
     {
-        /// <summary>
-        /// All service calls go through this proxy. Every member below catches any exception and
-        /// rethrows whatever HandleException returns, so callers see the library's errors and not
-        /// raw transport faults.
-        /// </summary>
-        private Dorlenix.Api.Client.WebService.DorlenixWebService webService;
-
-        public IAccountUtil Account { get; }
-
-        public IBankPaymentTypeUtil BankPaymentType { get; }
-
-        public IBankPaymentTypeDataUtil BankPaymentTypeData { get; }
-
-        public ICashBookUtil CashBook { get; }
-
-        public ICashBookDataUtil CashBookData { get; }
-
-        public ICashBookEntryUtil CashBookEntry { get; }
-
-        public ICashBookEntryDataUtil CashBookEntryData { get; }
-
-        public ICreditorUtil Creditor { get; }
-
-        public ICurrencyUtil Currency { get; }
-
-        public IDebtorUtil Debtor { get; }
-
-        public IDepartmentUtil Department { get; }
-
-        public IDistributionKeyUtil DistributionKey { get; }
-
-        public IVatAccountUtil VatAccount { get; }
-
         internal void Account_SetIsAccessible(Client.WebService.AccountHandle handle, bool value)
         {
             try { webService.Account_SetIsAccessible(handle, value); }

@@ -29,7 +29,7 @@ namespace Norrovia.Shell
             if (shellItems == null) Register();
             // Ordinal-insensitive prefix match on the combined key, so "admin/tool" also matches
             // "admin/tools/Users".
-            return (from p in shellItems where p.Key.StartsWith(path) select p.Value);
+            return (from p in shellItems where p.Key.StartsWith(path, StringComparison.OrdinalIgnoreCase) select p.Value);
         }
 
 
