@@ -1,5 +1,7 @@
 using System.Collections.Generic;
+using CommonServiceLocator;
 using Norrovia.Querying;
+using SolrNet;
 
 namespace Norrovia.Indexing.Solr
 {
@@ -28,7 +30,11 @@ namespace Norrovia.Indexing.Solr
         }
         public IEnumerable<object> Execute(IQuery query, IDictionary<string, string> parameters)
         {
-            return new [] { "A", "B", "C" };
+            // The collection is read from Settings as Open does.
+            var url = string.Format("{0}/{1}", this.Settings["Connection"] ?? "", this.Settings["Collection"] ?? "");
+            Startup.Init<Dictionary<string, object>>(url);
+            var solrInstance = ServiceLocator.Current.GetInstance<ISolrOperations<Dictionary<string, object>>>();
+            return solrInstance.Query(query.Text, parameters);
         }
     }
 

@@ -1,5 +1,5 @@
 using Norrovia.Indexing.Schemas;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using SolrNet;
 using System.Collections.Generic;
 using System.Linq;
@@ -51,14 +51,23 @@ namespace Norrovia.Indexing.Solr
         public void AddDocument(IndexDocument document)
         {
             autoid++;
-            solrInstance.Add(new Dictionary<string, object>
+            var doc = new Dictionary<string, object>
             {
-                { "ProductAutoID", autoid },
-                { "ProductName", "The Name"},
-                { "ProductShortDescription", "Short" },
-                { "ProductLongDescription", "Long"},
-                { "ProductPrice", 32.34}
-            });
+                { "ProductAutoID", autoid }
+            };
+            object value;
+            foreach (var field in fields)
+            {
+                if (document.TryGetValue(field, out value))
+                    doc[field] = value;
+            }
+            // A copy field gets its source field's value.
+            foreach (var copyField in copyFields)
+            {
+                if (document.TryGetValue(copyField.Source, out value))
+                    doc[copyField.Destination] = value;
+            }
+            solrInstance.Add(doc);
             // Committing after each add makes every document searchable at once.
             solrInstance.Commit();
         }

@@ -1,0 +1,7 @@
+namespace Norrovia.Querying
+{
+    public interface IQuery
+    {
+        string Text { get; }
+    }
+}
