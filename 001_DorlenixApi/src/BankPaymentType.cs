@@ -8,13 +8,13 @@ namespace Dorlenix.Api {
 	/// <summary>
 	/// A BankPaymentType connotes an Dorlenix BankPaymentType
 	/// </summary>
-	public interface IBankPaymentType : IEntity {
+	public partial interface IBankPaymentType : IEntity {
 	}
 
 	/// <summary>
 	/// Functions for the BankPaymentType entity
 	/// </summary>
-	public interface IBankPaymentTypeUtil {
+	public partial interface IBankPaymentTypeUtil {
 	}
 		
 	#endregion
@@ -37,7 +37,7 @@ namespace Dorlenix.Api {
 	/// <summary>
 	/// Utility functions for the BankPaymentType entity
 	/// </summary>
-	public class BankPaymentTypeUtil : IBankPaymentTypeUtil {
+	internal partial class BankPaymentTypeUtil : IBankPaymentTypeUtil {
 		private DorlenixSession session;
 
 		/// <summary>

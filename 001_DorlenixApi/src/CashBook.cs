@@ -8,13 +8,13 @@ namespace Dorlenix.Api {
 	/// <summary>
 	/// A CashBook connotes an Dorlenix CashBook
 	/// </summary>
-	public interface ICashBook : IEntity {
+	public partial interface ICashBook : IEntity {
 	}
 
 	/// <summary>
 	/// Functions for the CashBook entity
 	/// </summary>
-	public interface ICashBookUtil {
+	public partial interface ICashBookUtil {
 	}
 		
 	#endregion
@@ -37,7 +37,7 @@ namespace Dorlenix.Api {
 	/// <summary>
 	/// Utility functions for the CashBook entity
 	/// </summary>
-	public class CashBookUtil : ICashBookUtil {
+	internal partial class CashBookUtil : ICashBookUtil {
 		private DorlenixSession session;
 
 		/// <summary>

@@ -8,7 +8,7 @@ namespace Dorlenix.Api {
 	/// <summary>
 	/// A CashBookEntry connotes an Dorlenix CashBookEntry
 	/// </summary>
-	public interface ICashBookEntry : IEntity {
+	public partial interface ICashBookEntry : IEntity {
 		/// <summary>
 		/// Retrieves the Project of the CashBookEntry
 		/// </summary>
@@ -71,7 +71,7 @@ namespace Dorlenix.Api {
 	/// <summary>
 	/// Functions for the CashBookEntry entity
 	/// </summary>
-	public interface ICashBookEntryUtil {
+	public partial interface ICashBookEntryUtil {
 	}
 		
 	#endregion
@@ -132,7 +132,7 @@ namespace Dorlenix.Api {
 		/// The call returns this same object so setters can be chained; passing null for either
 		/// argument sends a null handle.
 		/// </summary>
-		public Dorlenix.Api.CashBookEntry SetProjectAndCostType(IProject project, ICostType costType) {
+		public Dorlenix.Api.ICashBookEntry SetProjectAndCostType(IProject project, ICostType costType) {
 			this.session.CashBookEntry_SetProjectAndCostType(((CashBookEntry)this).Handle, project, costType);
 			return (Dorlenix.Api.CashBookEntry)this;
 		}
@@ -141,7 +141,7 @@ namespace Dorlenix.Api {
 		/// The two id strings are passed through unchecked, and null values go to the service as
 		/// they are.
 		/// </summary>
-		public Dorlenix.Api.CashBookEntry SetRemittanceInformation(IBankPaymentType bankPaymentType, string bankPaymentCreditorId, string bankPaymentCreditorInvoiceId) {
+		public Dorlenix.Api.ICashBookEntry SetRemittanceInformation(IBankPaymentType bankPaymentType, string bankPaymentCreditorId, string bankPaymentCreditorInvoiceId) {
 			this.session.CashBookEntry_SetRemittanceInformation(((CashBookEntry)this).Handle, bankPaymentType, bankPaymentCreditorId, bankPaymentCreditorInvoiceId);
 			return (Dorlenix.Api.CashBookEntry)this;
 		}
@@ -153,7 +153,7 @@ namespace Dorlenix.Api {
 	/// <summary>
 	/// Utility functions for the CashBookEntry entity
 	/// </summary>
-	public class CashBookEntryUtil : ICashBookEntryUtil {
+	internal partial class CashBookEntryUtil : ICashBookEntryUtil {
 		private DorlenixSession session;
 
 		/// <summary>

@@ -9,7 +9,7 @@ namespace Dorlenix.Api {
 	/// <summary>
 	/// A CostType connotes an Dorlenix CostType
 	/// </summary>
-	public interface ICostType : IEntity {
+	public partial interface ICostType : IEntity {
 		/// <summary>
 		/// Retrieve the Number of the CostType
 		/// </summary>
@@ -28,13 +28,10 @@ namespace Dorlenix.Api {
 	/// <summary>
 	/// Functions for the CostType entity
 	/// </summary>
-	public interface ICostTypeUtil {
+	public partial interface ICostTypeUtil {
 		Dorlenix.Api.Data.ICostTypeData GetData(ICostType entity);
 		Dorlenix.Api.Data.ICostTypeData[] GetDataArray(ICostType[] entities);
-		ICostType[] GetAll();
-		ICostType FindByNumber(String number);
 		ICostType[] FindByNumberList(String[] numbers);
-		ICostType[] FindByName(String name);
 	}
 		
 	#endregion
@@ -70,7 +67,7 @@ namespace Dorlenix.Api {
 	/// <summary>
 	/// Utility functions for the CostType entity
 	/// </summary>
-	public class CostTypeUtil : ICostTypeUtil {
+	internal partial class CostTypeUtil : ICostTypeUtil {
 		private DorlenixSession session;
 
 		/// <summary>

@@ -8,7 +8,7 @@ namespace Dorlenix.Api {
 	/// <summary>
 	/// A Creditor connotes an Dorlenix Creditor
 	/// </summary>
-	public interface ICreditor : IEntity {
+	public partial interface ICreditor : IEntity {
 		/// <summary>
 		/// Retrieves the CreditorContacts of the Creditor
 		/// </summary>
@@ -44,13 +44,9 @@ namespace Dorlenix.Api {
 	/// <summary>
 	/// Functions for the Creditor entity
 	/// </summary>
-	public interface ICreditorUtil {
+	public partial interface ICreditorUtil {
 		Dorlenix.Api.Data.ICreditorData GetData(ICreditor entity);
 		Dorlenix.Api.Data.ICreditorData[] GetDataArray(ICreditor[] entities);
-		ICreditor CreateFromData(Dorlenix.Api.Data.ICreditorData data);
-		ICreditor[] CreateFromDataArray(Dorlenix.Api.Data.ICreditorData[] datas);
-		ICreditor UpdateFromData(Dorlenix.Api.Data.ICreditorData data);
-		ICreditor[] UpdateFromDataArray(Dorlenix.Api.Data.ICreditorData[] datas);
 	}
 		
 	#endregion
@@ -67,9 +63,9 @@ namespace Dorlenix.Api {
 		protected AbstractCreditor(ISession session) : base(session) {
 		}
 
-		public Dorlenix.Api.CreditorContact[] Contacts {
+		public Dorlenix.Api.ICreditorContact[] Contacts {
 			get {
-				return this.session.Creditor_GetContacts(((Creditor)this).Handle);
+				return this.session.Creditor_GetCreditorContacts(((Creditor)this).Handle);
 			}
 		}
 
@@ -107,7 +103,7 @@ namespace Dorlenix.Api {
 	/// <summary>
 	/// Utility functions for the Creditor entity
 	/// </summary>
-	public class CreditorUtil : ICreditorUtil {
+	internal partial class CreditorUtil : ICreditorUtil {
 		private DorlenixSession session;
 
 		/// <summary>
@@ -175,12 +171,12 @@ namespace Dorlenix.Api {
 		/// <param name="data">the CreditorData of the Creditor to be updated</param>
 		/// <returns>the updated Creditor</returns>
 		public ICreditor UpdateFromData(Dorlenix.Api.Data.ICreditorData data) {
-			// The session is told the handle is changed before the update is sent, so this happens
+			// The session is told the data is changed before the update is sent, so this happens
 			// even if the update then fails. The data must carry a handle, or E06000 follows.
 			if (data == null) {
 				throw new ValidationException("E04010", " data");
 			}
-			session.ChangedOrDeleted(data.Handle);
+			session.ChangedOrDeleted(data);
 			return session.Creditor_UpdateFromData(data);
 		}
 

@@ -8,13 +8,13 @@ namespace Dorlenix.Api {
 	/// <summary>
 	/// A CreditorContact connotes an Dorlenix CreditorContact
 	/// </summary>
-	public interface ICreditorContact : IEntity {
+	public partial interface ICreditorContact : IEntity {
 	}
 
 	/// <summary>
 	/// Functions for the CreditorContact entity
 	/// </summary>
-	public interface ICreditorContactUtil {
+	public partial interface ICreditorContactUtil {
 	}
 		
 	#endregion
@@ -37,7 +37,7 @@ namespace Dorlenix.Api {
 	/// <summary>
 	/// Utility functions for the CreditorContact entity
 	/// </summary>
-	public class CreditorContactUtil : ICreditorContactUtil {
+	internal partial class CreditorContactUtil : ICreditorContactUtil {
 		private DorlenixSession session;
 
 		/// <summary>

@@ -8,13 +8,13 @@ namespace Dorlenix.Api {
 	/// <summary>
 	/// A CreditorGroup connotes an Dorlenix CreditorGroup
 	/// </summary>
-	public interface ICreditorGroup : IEntity {
+	public partial interface ICreditorGroup : IEntity {
 	}
 
 	/// <summary>
 	/// Functions for the CreditorGroup entity
 	/// </summary>
-	public interface ICreditorGroupUtil {
+	public partial interface ICreditorGroupUtil {
 	}
 		
 	#endregion
@@ -37,7 +37,7 @@ namespace Dorlenix.Api {
 	/// <summary>
 	/// Utility functions for the CreditorGroup entity
 	/// </summary>
-	public class CreditorGroupUtil : ICreditorGroupUtil {
+	internal partial class CreditorGroupUtil : ICreditorGroupUtil {
 		private DorlenixSession session;
 
 		/// <summary>

@@ -8,13 +8,13 @@ namespace Dorlenix.Api {
 	/// <summary>
 	/// A Currency connotes an Dorlenix Currency
 	/// </summary>
-	public interface ICurrency : IEntity {
+	public partial interface ICurrency : IEntity {
 	}
 
 	/// <summary>
 	/// Functions for the Currency entity
 	/// </summary>
-	public interface ICurrencyUtil {
+	public partial interface ICurrencyUtil {
 	}
 		
 	#endregion
@@ -37,7 +37,7 @@ namespace Dorlenix.Api {
 	/// <summary>
 	/// Utility functions for the Currency entity
 	/// </summary>
-	public class CurrencyUtil : ICurrencyUtil {
+	internal partial class CurrencyUtil : ICurrencyUtil {
 		private DorlenixSession session;
 
 		/// <summary>

@@ -8,13 +8,13 @@ namespace Dorlenix.Api {
 	/// <summary>
 	/// A Debtor connotes an Dorlenix Debtor
 	/// </summary>
-	public interface IDebtor : IEntity {
+	public partial interface IDebtor : IEntity {
 	}
 
 	/// <summary>
 	/// Functions for the Debtor entity
 	/// </summary>
-	public interface IDebtorUtil {
+	public partial interface IDebtorUtil {
 	}
 		
 	#endregion
@@ -37,7 +37,7 @@ namespace Dorlenix.Api {
 	/// <summary>
 	/// Utility functions for the Debtor entity
 	/// </summary>
-	public class DebtorUtil : IDebtorUtil {
+	internal partial class DebtorUtil : IDebtorUtil {
 		private DorlenixSession session;
 
 		/// <summary>

@@ -4,19 +4,12 @@ using System.Xml.Serialization;
 using Dorlenix.Api.Client.WebService;
 using Dorlenix.Api;
 using Dorlenix.Api.Exceptions;
-using Dorlenix.Api.Utils;
 using Dorlenix.Api.Data;
 
-using LayoutEntity = Dorlenix.Api.Client.WebService.LayoutHandle;
-using SettingsEntity = Dorlenix.Api.Client.WebService.SettingsHandle;
-
-using EntryTypeEntity = Dorlenix.Api.Client.WebService.EntryTypeHandle;
 using DistributionKeyEntity = Dorlenix.Api.Client.WebService.DistributionKeyHandle;
 
 using CurrentInvoiceEntity = Dorlenix.Api.Client.WebService.CurrentInvoiceHandle;
-using BookedInvoiceEntity = Dorlenix.Api.Client.WebService.BookedInvoiceHandle;
 using CurrentInvoiceLineEntity = Dorlenix.Api.Client.WebService.CurrentInvoiceLineHandle;
-using BookedInvoiceLineEntity = Dorlenix.Api.Client.WebService.BookedInvoiceLineHandle;
 
 using OrderEntity = Dorlenix.Api.Client.WebService.OrderHandle;
 using OrderLineEntity = Dorlenix.Api.Client.WebService.OrderLineHandle;

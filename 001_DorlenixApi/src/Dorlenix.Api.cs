@@ -1,7 +1,6 @@
 using System;
 using System.Diagnostics;
 using Dorlenix.Api.Data;
-using Dorlenix.Api.Util;
 
 namespace Dorlenix.Api
 {
@@ -67,9 +66,8 @@ namespace Dorlenix.Api
 #if (DEBUG == false)
 	[DebuggerStepThrough]
 #endif
-	internal class BankPaymentTypeUtil : IBankPaymentTypeUtil
+	internal partial class BankPaymentTypeUtil : IBankPaymentTypeUtil
 	{
-		private DorlenixSession session;
 		internal BankPaymentTypeUtil(DorlenixSession session) { this.session = session; }
 
 		public IBankPaymentType[] GetAll()
@@ -97,9 +95,8 @@ namespace Dorlenix.Api
 #if (DEBUG == false)
 	[DebuggerStepThrough]
 #endif
-	internal class CashBookUtil : ICashBookUtil
+	internal partial class CashBookUtil : ICashBookUtil
 	{
-		private DorlenixSession session;
 		internal CashBookUtil(DorlenixSession session) { this.session = session; }
 
 		public ICashBook[] UpdateFromDataArray(ICashBookData[] dataArray)
@@ -143,9 +140,8 @@ namespace Dorlenix.Api
 #if (DEBUG == false)
 	[DebuggerStepThrough]
 #endif
-	internal class CashBookEntryUtil : ICashBookEntryUtil
+	internal partial class CashBookEntryUtil : ICashBookEntryUtil
 	{
-		private DorlenixSession session;
 		internal CashBookEntryUtil(DorlenixSession session) { this.session = session; }
 
 		public ICashBookEntry[] CreateFromDataArray(ICashBookEntryData[] dataArray)
@@ -206,29 +202,13 @@ namespace Dorlenix.Api
 #if (DEBUG == false)
 	[DebuggerStepThrough]
 #endif
-	internal class CostTypeUtil : ICostTypeUtil
+	internal partial class CostTypeUtil : ICostTypeUtil
 	{
-		private DorlenixSession session;
 		internal CostTypeUtil(DorlenixSession session) { this.session = session; }
 
-		public ICostType[] GetAll()
-		{
-			ICostType[] costTypes = session.CostType_GetAll();
-			return costTypes;
-		}
-		public ICostType FindByNumber(string number)
-		{
-			ICostType costType = session.CostType_FindByNumber(number);
-			return costType;
-		}
 		public ICostType[] FindByNumber(string[] numbers)
 		{
 			ICostType[] costTypes = session.CostType_FindByNumberList(numbers);
-			return costTypes;
-		}
-		public ICostType[] FindByName(string name)
-		{
-			ICostType[] costTypes = session.CostType_FindByName(name);
 			return costTypes;
 		}
 	}
@@ -236,32 +216,9 @@ namespace Dorlenix.Api
 #if (DEBUG == false)
 	[DebuggerStepThrough]
 #endif
-	internal class CreditorUtil : ICreditorUtil
+	internal partial class CreditorUtil : ICreditorUtil
 	{
-		private DorlenixSession session;
 		internal CreditorUtil(DorlenixSession session) { this.session = session; }
-
-		public ICreditor[] CreateFromDataArray(ICreditorData[] dataArray)
-		{
-			ICreditor[] creditors = session.Creditor_CreateFromDataArray(dataArray);
-			return creditors;
-		}
-		public ICreditor CreateFromData(ICreditorData data)
-		{
-			ICreditor creditor = session.Creditor_CreateFromData(data);
-			return creditor;
-		}
-
-		public ICreditor[] UpdateFromDataArray(ICreditorData[] dataArray)
-		{
-			ICreditor[] creditors = session.Creditor_UpdateFromDataArray(dataArray);
-			return creditors;
-		}
-		public ICreditor UpdateFromData(ICreditorData data)
-		{
-			ICreditor creditor = session.Creditor_UpdateFromData(data);
-			return creditor;
-		}
 
 		public ICreditor Create(string number, ICreditorGroup creditorGroup, string name, VatZone vatZone)
 		{
@@ -294,9 +251,8 @@ namespace Dorlenix.Api
 #if (DEBUG == false)
 	[DebuggerStepThrough]
 #endif
-	internal class CreditorContactUtil : ICreditorContactUtil
+	internal partial class CreditorContactUtil : ICreditorContactUtil
 	{
-		private DorlenixSession session;
 		internal CreditorContactUtil(DorlenixSession session) { this.session = session; }
 
 		public ICreditorContact[] CreateFromDataArray(ICreditorContactData[] dataArray)
@@ -342,9 +298,8 @@ namespace Dorlenix.Api
 #if (DEBUG == false)
 	[DebuggerStepThrough]
 #endif
-	internal class CreditorGroupUtil : ICreditorGroupUtil
+	internal partial class CreditorGroupUtil : ICreditorGroupUtil
 	{
-		private DorlenixSession session;
 		internal CreditorGroupUtil(DorlenixSession session) { this.session = session; }
 
 		public ICreditorGroup[] UpdateFromDataArray(ICreditorGroupData[] dataArray)
@@ -383,9 +338,8 @@ namespace Dorlenix.Api
 #if (DEBUG == false)
 	[DebuggerStepThrough]
 #endif
-	internal class CurrencyUtil : ICurrencyUtil
+	internal partial class CurrencyUtil : ICurrencyUtil
 	{
-		private DorlenixSession session;
 		internal CurrencyUtil(DorlenixSession session) { this.session = session; }
 
 		public ICurrency[] GetAll()
@@ -509,9 +463,8 @@ namespace Dorlenix.Api
 #if (DEBUG == false)
 	[DebuggerStepThrough]
 #endif
-	internal class DebtorUtil : IDebtorUtil
+	internal partial class DebtorUtil : IDebtorUtil
 	{
-		private DorlenixSession session;
 		internal DebtorUtil(DorlenixSession session) { this.session = session; }
 
 		public IDebtor[] CreateFromDataArray(IDebtorData[] dataArray)
@@ -818,9 +771,8 @@ namespace Dorlenix.Api
 #if (DEBUG == false)
 	[DebuggerStepThrough]
 #endif
-	internal class EmployeeUtil : IEmployeeUtil
+	internal partial class EmployeeUtil : IEmployeeUtil
 	{
-		private DorlenixSession session;
 		internal EmployeeUtil(DorlenixSession session) { this.session = session; }
 
 		public IEmployee[] CreateFromDataArray(IEmployeeData[] dataArray)

@@ -27,10 +27,10 @@ namespace Dorlenix.Api {
                 }
                 // A single round trip fetches the data for every order, instead of one call for
                 // each property of each order.
-                OrderData[] tmp_result = webService.Order_GetDataArray(tmp_entities);
+                Client.WebService.OrderData[] tmp_result = webService.Order_GetDataArray(tmp_entities);
                 // The result array is sized from the server reply, and that reply is expected to
                 // hold one element per handle sent, in the same order.
-                Dorlenix.Api.Data.OrderData[] result = new Dorlenix.Api.Data.OrderData[tmp_result.Length];
+                Dorlenix.Api.OrderData[] result = new Dorlenix.Api.OrderData[tmp_result.Length];
                 for (int i = 0; i < entities.Length; i++) {
                     // A null element in the reply gives a null data object in the same position,
                     // so callers must check each element before using it.
@@ -40,7 +40,7 @@ namespace Dorlenix.Api {
                         // The data object takes its handle from the request array rather than from
                         // the reply, because index i in the reply is taken to belong to the i-th
                         // handle that was sent.
-                        Dorlenix.Api.Data.OrderData tmp_result_i = new Dorlenix.Api.Data.OrderData(tmp_entities[i]);
+                        Dorlenix.Api.OrderData tmp_result_i = new Dorlenix.Api.OrderData(tmp_entities[i]);
                         // Each referenced entity arrives as a bare handle and is wrapped with this
                         // session, so later property reads on it go back through the same
                         // connection.
@@ -141,7 +141,7 @@ namespace Dorlenix.Api {
         #region Order_UpdateFromDataArray
 
         /// <summary>
-        /// Creates or updates entities from data structures in an array. If an element (an instance of Dorlenix.Api.Data.OrderData) in the array
+        /// Creates or updates entities from data structures in an array. If an element (an instance of Dorlenix.Api.OrderData) in the array
         /// has the Handle property set to null it will result in a new entity being created and assigned the value of the new handle in the
         /// corresponding element of the return value. Otherwise the existing entity with the given handle will be updated.
         /// </summary>
@@ -163,7 +163,7 @@ namespace Dorlenix.Api {
         #region Order_UpdateFromData
 
         /// <summary>
-        /// Creates or updates an entity from a data structure. If the data structure (an instance of Dorlenix.Api.Data.OrderData) has
+        /// Creates or updates an entity from a data structure. If the data structure (an instance of Dorlenix.Api.OrderData) has
         /// its Handle property set to null a new entity will be created and assgined the value of the new handle. Otherwise the existing
         /// entity with the given handle will be updated.
         /// </summary>

@@ -186,7 +186,7 @@ namespace Dorlenix.Api {
 				Dorlenix.Api.Client.WebService.CostTypeData __result = this.webService.CostType_GetData(((Dorlenix.Api.Client.WebService.CostTypeHandle)(entityWS)));
 				// The data object is keyed by the handle that was sent, not by one read back from
 				// the response.
-				Dorlenix.Api.Data.CostTypeData ret = new Dorlenix.Api.Data.CostTypeData(((Dorlenix.Api.Client.WebService.CostTypeHandle)(entityWS)));
+				Dorlenix.Api.CostTypeData ret = new Dorlenix.Api.CostTypeData(((Dorlenix.Api.Client.WebService.CostTypeHandle)(entityWS)));
 				ret.SetNumber(__result.Number);
 				ret.SetName(__result.Name);
 				return ret;
@@ -208,7 +208,7 @@ namespace Dorlenix.Api {
 				// The result array is sized from the response, but the loop runs over the input
 				// length. The two must match, or the loop reads past the end of the response and
 				// throws.
-				Dorlenix.Api.Data.CostTypeData[] ret = new Dorlenix.Api.Data.CostTypeData[__result.Length];
+				Dorlenix.Api.CostTypeData[] ret = new Dorlenix.Api.CostTypeData[__result.Length];
 				for (int i6 = 0; i6 < ((Dorlenix.Api.Client.WebService.CostTypeHandle[])(entitiesWS)).Length; i6++) {
 					// A missing record becomes a null slot, so the output keeps the same positions
 					// as the input.
@@ -216,10 +216,10 @@ namespace Dorlenix.Api {
 						ret[i6] = null;
 					}
 					else {
-						Dorlenix.Api.Data.CostTypeData __memberData = new Dorlenix.Api.Data.CostTypeData(entitiesWS[i6]);
+						Dorlenix.Api.CostTypeData __memberData = new Dorlenix.Api.CostTypeData(entitiesWS[i6]);
 						__memberData.SetNumber(__result[i6].Number);
 						__memberData.SetName(__result[i6].Name);
-						ret[i6] = (Dorlenix.Api.Data.CostTypeData)(__memberData);
+						ret[i6] = (Dorlenix.Api.CostTypeData)(__memberData);
 					}
 				}
 				return ret;
@@ -320,20 +320,20 @@ namespace Dorlenix.Api {
 			}
 			// Every element must be a CreditorData. Any other implementation of ICreditorData
 			// throws InvalidCastException before anything is sent.
-			Dorlenix.Api.Data.CreditorData[] datasEs = new Dorlenix.Api.Data.CreditorData[((Dorlenix.Api.Data.ICreditorData[])(datas)).Length];
+			Dorlenix.Api.CreditorData[] datasEs = new Dorlenix.Api.CreditorData[((Dorlenix.Api.Data.ICreditorData[])(datas)).Length];
 			for (int i0 = 0; i0 < ((Dorlenix.Api.Data.ICreditorData[])(datas)).Length; i0++) {
-				datasEs[i0] = (Dorlenix.Api.Data.CreditorData)(((Dorlenix.Api.Data.ICreditorData[])(datas))[i0]);
+				datasEs[i0] = (Dorlenix.Api.CreditorData)(((Dorlenix.Api.Data.ICreditorData[])(datas))[i0]);
 			}
 			// All handles are checked before any service data is built, so one data object without
 			// a handle stops the whole batch and nothing is sent.
-			for (int i2 = 0; i2 < ((Dorlenix.Api.Data.CreditorData[])(datasEs)).Length; i2++) {
+			for (int i2 = 0; i2 < ((Dorlenix.Api.CreditorData[])(datasEs)).Length; i2++) {
 				Dorlenix.Api.Client.WebService.CreditorHandle datasEsHandle = datasEs[i2].Handle;
 				if (datasEsHandle == null) {
 					throw new Dorlenix.Api.Exceptions.IntegrityException("E06000", "The data class does not have a corresponding entity.");
 				}
 			}
 			Dorlenix.Api.Client.WebService.CreditorData[] datasWS = new Dorlenix.Api.Client.WebService.CreditorData[((Dorlenix.Api.Data.ICreditorData[])(datas)).Length];
-			for (int i3 = 0; i3 < ((Dorlenix.Api.Data.CreditorData[])(datasEs)).Length; i3++) {
+			for (int i3 = 0; i3 < ((Dorlenix.Api.CreditorData[])(datasEs)).Length; i3++) {
 				Dorlenix.Api.Client.WebService.CreditorData tempVar = new Dorlenix.Api.Client.WebService.CreditorData();
 				tempVar.Handle = datasEs[i3].Handle;
 				tempVar.Number = datasEs[i3].Number;
@@ -407,13 +407,13 @@ namespace Dorlenix.Api {
 			}
 			// The same cast rule applies as in the update path: every element must be a
 			// CreditorData.
-			Dorlenix.Api.Data.CreditorData[] datasEs = new Dorlenix.Api.Data.CreditorData[((Dorlenix.Api.Data.ICreditorData[])(datas)).Length];
+			Dorlenix.Api.CreditorData[] datasEs = new Dorlenix.Api.CreditorData[((Dorlenix.Api.Data.ICreditorData[])(datas)).Length];
 			for (int i0 = 0; i0 < ((Dorlenix.Api.Data.ICreditorData[])(datas)).Length; i0++) {
-				datasEs[i0] = (Dorlenix.Api.Data.CreditorData)(((Dorlenix.Api.Data.ICreditorData[])(datas))[i0]);
+				datasEs[i0] = (Dorlenix.Api.CreditorData)(((Dorlenix.Api.Data.ICreditorData[])(datas))[i0]);
 			}
 			// A handle means the creditor already exists, so the whole batch is rejected before
 			// anything is sent.
-			for (int i2 = 0; i2 < ((Dorlenix.Api.Data.CreditorData[])(datasEs)).Length; i2++) {
+			for (int i2 = 0; i2 < ((Dorlenix.Api.CreditorData[])(datasEs)).Length; i2++) {
 				Dorlenix.Api.Client.WebService.CreditorHandle datasEsHandle = datasEs[i2].Handle;
 				if (datasEsHandle != null) {
 					throw new Dorlenix.Api.Exceptions.IntegrityException("E06010", "The entity already exists");
@@ -422,7 +422,7 @@ namespace Dorlenix.Api {
 			Dorlenix.Api.Client.WebService.CreditorData[] datasWS = new Dorlenix.Api.Client.WebService.CreditorData[((Dorlenix.Api.Data.ICreditorData[])(datas)).Length];
 			// Handle is deliberately not copied, because new creditors get their handles from the
 			// service. All other fields are copied exactly as in the update path.
-			for (int i4 = 0; i4 < ((Dorlenix.Api.Data.CreditorData[])(datasEs)).Length; i4++) {
+			for (int i4 = 0; i4 < ((Dorlenix.Api.CreditorData[])(datasEs)).Length; i4++) {
 				Dorlenix.Api.Client.WebService.CreditorData tempVar = new Dorlenix.Api.Client.WebService.CreditorData();
 				tempVar.Number = datasEs[i4].Number;
 				Dorlenix.Api.ICreditorGroup tempVar2 = datasEs[i4].CreditorGroup;
@@ -466,7 +466,7 @@ namespace Dorlenix.Api {
 				Dorlenix.Api.Client.WebService.CreditorData __result = this.webService.Creditor_GetData(((Dorlenix.Api.Client.WebService.CreditorHandle)(entityWS)));
 				// Number goes through SetNumber while the other fields use property setters. Every
 				// reference field is left null when the service returns no handle for it.
-				Dorlenix.Api.Data.CreditorData ret = new Dorlenix.Api.Data.CreditorData(((Dorlenix.Api.Client.WebService.CreditorHandle)(entityWS)));
+				Dorlenix.Api.CreditorData ret = new Dorlenix.Api.CreditorData(((Dorlenix.Api.Client.WebService.CreditorHandle)(entityWS)));
 				ret.SetNumber(__result.Number);
 				Dorlenix.Api.Client.WebService.CreditorGroupHandle CreditorGroupWS = __result.CreditorGroupHandle;
 				ret.CreditorGroup = (CreditorGroupWS == null ? null : new Dorlenix.Api.CreditorGroup(this, CreditorGroupWS));
@@ -508,13 +508,13 @@ namespace Dorlenix.Api {
 				Dorlenix.Api.Client.WebService.CreditorData[] __result = this.webService.Creditor_GetDataArray(((Dorlenix.Api.Client.WebService.CreditorHandle[])(entitiesWS)));
 				// As with CostType, the response length must equal the input length; null slots
 				// keep their positions.
-				Dorlenix.Api.Data.CreditorData[] ret = new Dorlenix.Api.Data.CreditorData[__result.Length];
+				Dorlenix.Api.CreditorData[] ret = new Dorlenix.Api.CreditorData[__result.Length];
 				for (int i6 = 0; i6 < ((Dorlenix.Api.Client.WebService.CreditorHandle[])(entitiesWS)).Length; i6++) {
 					if (__result[i6] == null) {
 						ret[i6] = null;
 					}
 					else {
-						Dorlenix.Api.Data.CreditorData __memberData = new Dorlenix.Api.Data.CreditorData(entitiesWS[i6]);
+						Dorlenix.Api.CreditorData __memberData = new Dorlenix.Api.CreditorData(entitiesWS[i6]);
 						__memberData.SetNumber(__result[i6].Number);
 						Dorlenix.Api.Client.WebService.CreditorGroupHandle __result_1 = __result[i6].CreditorGroupHandle;
 						__memberData.CreditorGroup = (__result_1 == null ? null : new Dorlenix.Api.CreditorGroup(this, __result_1));
@@ -538,7 +538,7 @@ namespace Dorlenix.Api {
 						__memberData.YourReference = (__result_5 == null ? null : new Dorlenix.Api.CreditorContact(this, __result_5));
 						Dorlenix.Api.Client.WebService.EmployeeHandle __result_6 = __result[i6].OurReferenceHandle;
 						__memberData.OurReference = (__result_6 == null ? null : new Dorlenix.Api.Employee(this, __result_6));
-						ret[i6] = (Dorlenix.Api.Data.CreditorData)(__memberData);
+						ret[i6] = (Dorlenix.Api.CreditorData)(__memberData);
 					}
 				}
 				return ret;

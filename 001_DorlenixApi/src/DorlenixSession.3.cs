@@ -2,7 +2,6 @@
 
 using System;
 
-using Dorlenix.Api.Filters;
 using Dorlenix.Api.Exceptions;
 
 using IWs = Dorlenix.Api.Client.WebService;

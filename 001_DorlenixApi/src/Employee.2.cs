@@ -8,13 +8,13 @@ namespace Dorlenix.Api {
 	/// <summary>
 	/// A Employee connotes an Dorlenix Employee
 	/// </summary>
-	public interface IEmployee : IEntity {
+	public partial interface IEmployee : IEntity {
 	}
 
 	/// <summary>
 	/// Functions for the Employee entity
 	/// </summary>
-	public interface IEmployeeUtil {
+	public partial interface IEmployeeUtil {
 	}
 		
 	#endregion
@@ -37,7 +37,7 @@ namespace Dorlenix.Api {
 	/// <summary>
 	/// Utility functions for the Employee entity
 	/// </summary>
-	public class EmployeeUtil : IEmployeeUtil {
+	internal partial class EmployeeUtil : IEmployeeUtil {
 		private DorlenixSession session;
 
 		/// <summary>

@@ -2,7 +2,7 @@ namespace Dorlenix.Api {
 	/// <summary>
 	/// A read-only bank payment type, identified by a string number.
 	/// </summary>
-	public interface IBankPaymentType {
+	public partial interface IBankPaymentType {
 		string Number { get; }
 
 		string Name { get; }

@@ -2,7 +2,7 @@ namespace Dorlenix.Api {
 	/// <summary>
 	/// Read-only lookups for bank payment types.
 	/// </summary>
-	public interface IBankPaymentTypeUtil {
+	public partial interface IBankPaymentTypeUtil {
 		#region Readonly methods
 
 		IBankPaymentType[] GetAll();

@@ -4,7 +4,7 @@ namespace Dorlenix.Api {
 	/// <summary>
 	/// A cash book identified by a fixed number.
 	/// </summary>
-	public interface ICashBook {
+	public partial interface ICashBook {
 		int Number { get; }
 
 		#region Read/write methods

@@ -5,7 +5,7 @@ namespace Dorlenix.Api {
 	/// A cash book entry. Its type and cash book are fixed; which party fields matter depends on
 	/// the type.
 	/// </summary>
-	public interface ICashBookEntry {
+	public partial interface ICashBookEntry {
 		CashBookEntryType Type { get; }
 
 		ICashBook CashBook { get; }
@@ -56,37 +56,6 @@ namespace Dorlenix.Api {
 		IDepartment Department { get; set; }
 
 		IDistributionKey DistributionKey { get; set; }
-
-		#endregion
-		#region Readonly methods
-
-		IProject Project { get; }
-
-		ICostType CostType { 	get; }
-
-		// Remittance information.
-		IBankPaymentType BankPaymentType { get; }
-		/// <summary>
-		/// These remittance fields are read-only here and change together through
-		/// SetRemittanceInformation.
-		/// </summary>
-		string BankPaymentCreditorId { get; }
-		string BankPaymentCreditorInvoiceId { get; }
-
-		#endregion
-
-		void Delete();
-
-		#region Read/write methods
-
-		// Change the project/cost type.
-		void SetProjectAndCostType(IProject project, ICostType costType);
-
-		// Remittance information.
-		void SetRemittanceInformation(
-			IBankPaymentType bankPaymentType,
-			string bankPaymentCreditorId,
-			string bankPaymentCreditorInvoiceId);
 
 		#endregion
 

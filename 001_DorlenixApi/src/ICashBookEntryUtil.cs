@@ -4,7 +4,7 @@ namespace Dorlenix.Api {
 	/// <summary>
 	/// Creates and updates cash book entries. The typed Create helpers fix the entry type.
 	/// </summary>
-	public interface ICashBookEntryUtil {
+	public partial interface ICashBookEntryUtil {
 		#region Read/write methods
 
 		ICashBookEntry[] CreateFromDataArray(ICashBookEntryData[] dataArray);

@@ -4,7 +4,7 @@ namespace Dorlenix.Api {
 	/// <summary>
 	/// Cash books can be looked up and updated but not created here.
 	/// </summary>
-	public interface ICashBookUtil {
+	public partial interface ICashBookUtil {
 		#region Read/write methods
 
 		ICashBook[] UpdateFromDataArray(ICashBookData[] dataArray);

@@ -2,11 +2,7 @@ namespace Dorlenix.Api {
 	/// <summary>
 	/// A read-only cost type with a string number.
 	/// </summary>
-	public interface ICostType {	
-		string Number { get; }
-
-		string Name { get; }
-
+	public partial interface ICostType {	
 		// Object members.
 
 		bool Equals(object obj);

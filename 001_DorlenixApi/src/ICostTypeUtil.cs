@@ -2,7 +2,7 @@ namespace Dorlenix.Api {
 	/// <summary>
 	/// Read-only lookups for cost types.
 	/// </summary>
-	public interface ICostTypeUtil {
+	public partial interface ICostTypeUtil {
 		#region Readonly methods
 
 		ICostType[] GetAll();

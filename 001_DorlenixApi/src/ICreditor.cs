@@ -3,17 +3,9 @@ using System;
 namespace Dorlenix.Api
 {
 	// The creditor entity.
-	public interface ICreditor
+	public partial interface ICreditor
 	{
-		/// <summary>
-		/// Set at creation through Create and read-only afterwards.
-		/// </summary>
-		string Number { get; }
-
 		#region Read/write methods
-
-		ICreditorGroup CreditorGroup { get; set; }
-		string Name { get; set; }
 
 		VatZone VatZone { get; set; }
 		ICurrency Currency { get; set; }

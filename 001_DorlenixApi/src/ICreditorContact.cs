@@ -2,7 +2,7 @@ namespace Dorlenix.Api {
 	/// <summary>
 	/// A contact person of a creditor; its number is assigned and read-only.
 	/// </summary>
-	public interface ICreditorContact {
+	public partial interface ICreditorContact {
 		ICreditor Creditor { get; }
 
 		string Name { get; set; }

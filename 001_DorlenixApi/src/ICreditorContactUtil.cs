@@ -2,7 +2,7 @@ using Dorlenix.Api.Data;
 
 namespace Dorlenix.Api {
 	// The creditor contact utility class.
-	public interface ICreditorContactUtil {
+	public partial interface ICreditorContactUtil {
 		#region Read/write methods	
 
 		/// <summary>

@@ -4,7 +4,7 @@ namespace Dorlenix.Api
 {
 	// The creditor group entity.
 
-	public interface ICreditorGroup
+	public partial interface ICreditorGroup
 	{
 		// Read-only fields
 		int Number { get; }

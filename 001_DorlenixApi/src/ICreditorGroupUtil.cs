@@ -4,7 +4,7 @@ namespace Dorlenix.Api {
 	/// <summary>
 	/// Creditor groups can be updated and looked up but not created here.
 	/// </summary>
-	public interface ICreditorGroupUtil {
+	public partial interface ICreditorGroupUtil {
 		#region Read/write methods
 
 		ICreditorGroup[] UpdateFromDataArray(ICreditorGroupData[] dataArray);

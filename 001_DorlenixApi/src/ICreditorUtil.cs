@@ -3,7 +3,7 @@ using Dorlenix.Api.Data;
 namespace Dorlenix.Api
 {
 	// The creditor utility class.
-	public interface ICreditorUtil
+	public partial interface ICreditorUtil
 	{
 		#region Read/write methods	
 

@@ -2,7 +2,7 @@ using System;
 
 namespace Dorlenix.Api {
 	// The currency entity.
-	public interface ICurrency {
+	public partial interface ICurrency {
 		// Read-only fields
 		string Code { get; }
 

@@ -1,6 +1,6 @@
 namespace Dorlenix.Api {
 	// This is the currency utility class.
-	public interface ICurrencyUtil {
+	public partial interface ICurrencyUtil {
 		// Get all the currencies.
 		ICurrency[] GetAll();
 

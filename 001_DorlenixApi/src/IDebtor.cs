@@ -5,7 +5,7 @@ namespace Dorlenix.Api
 	/// <summary>
 	/// A customer, identified by a fixed string number.
 	/// </summary>
-	public interface IDebtor
+	public partial interface IDebtor
 	{
 		// Read-only fields.
 		string Number { get; }

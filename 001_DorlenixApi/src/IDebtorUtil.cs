@@ -5,7 +5,7 @@ namespace Dorlenix.Api
 	/// <summary>
 	/// Creates, updates and finds debtors.
 	/// </summary>
-	public interface IDebtorUtil
+	public partial interface IDebtorUtil
 	{
 		#region Read/write methods
 

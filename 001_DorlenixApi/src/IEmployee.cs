@@ -1,6 +1,6 @@
 namespace Dorlenix.Api {
 	// The employee entity.
-	public interface IEmployee {
+	public partial interface IEmployee {
 		// Read-only fields
 		int Number { get; }
 

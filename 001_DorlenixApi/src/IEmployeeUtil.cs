@@ -6,7 +6,7 @@ namespace Dorlenix.Api
     /// Creates, updates and looks up employees through the service; each call here works on whole
     /// employee records or lookup keys.
     /// </summary>
-    public interface IEmployeeUtil
+    public partial interface IEmployeeUtil
     {
         IEmployee[] CreateFromDataArray(IEmployeeData[] dataArray);
         IEmployee CreateFromData(IEmployeeData data);

@@ -1,8 +1,4 @@
 namespace Dorlenix.Api.Client.WebService {
-    [System.Web.Services.WebServiceBinding(Name="DorlenixWebServiceSoap12", Namespace="http://dorlenix.com")]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class DorlenixWebService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         public System.IAsyncResult BeginDeliveryLocation_SetCountry(DeliveryLocationHandle deliveryLocationHandle, string value, System.AsyncCallback callback, object asyncState) {
             return this.BeginInvoke("DeliveryLocation_SetCountry", new object[] {

@@ -9,38 +9,6 @@ namespace Dorlenix.Api.Client.WebService {
     /// <remarks/>
     public partial class DorlenixWebService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
-        /// <summary>
-        /// Each operation keeps one completion delegate per client instance. Its Async method
-        /// builds it on first use and reuses it for every later call. InvokeAsync posts it through
-        /// the synchronization context captured when the call starts, so the completion handlers
-        /// run on that context's thread, not on the thread that did the network I/O.
-        /// </summary>
-        private System.Threading.SendOrPostCallback Invoice_FindByOurReferenceOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Invoice_FindByOtherReferenceOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Invoice_GetLinesOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Invoice_GetPdfOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Invoice_GetOioXmlOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Invoice_GetNumberOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Invoice_GetDebtorOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Invoice_GetDebtorNameOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Invoice_GetDebtorAddressOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Invoice_GetDebtorPostalCodeOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Invoice_GetDebtorCityOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Invoice_GetDebtorCountryOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback Invoice_GetDebtorEanOperationCompleted;
-        
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://dorlenix.com/Invoice_FindByOurReference", RequestNamespace="http://dorlenix.com", ResponseNamespace="http://dorlenix.com", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public InvoiceHandle[] Invoice_FindByOurReference(EmployeeHandle ourReferenceHandle) {
@@ -98,17 +66,17 @@ namespace Dorlenix.Api.Client.WebService {
         }
         
         /// <summary>
-        /// Runs on the captured context. When bv is null, the results and any Error are discarded
-        /// and nothing is thrown.
+        /// Runs on the captured context. When Invoice_FindByOurReferenceCompleted is null, the
+        /// results and any Error are discarded and nothing is thrown.
         /// </summary>
         private void OnInvoice_FindByOurReferenceOperationCompleted(object arg) {
-            if ((this.bv != null)) {
+            if ((this.Invoice_FindByOurReferenceCompleted != null)) {
                 // The cast holds because InvokeAsync hands this callback an
                 // InvokeCompletedEventArgs.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are passed on unchanged, so callers can
                 // match a completion to its call by UserState.
-                this.bv(this, new Invoice_FindByOurReferenceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Invoice_FindByOurReferenceCompleted(this, new Invoice_FindByOurReferenceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -154,12 +122,12 @@ namespace Dorlenix.Api.Client.WebService {
         }
         
         /// <summary>
-        /// When bw is null the outcome, including any Error, is dropped.
+        /// When Invoice_FindByOtherReferenceCompleted is null the outcome, including any Error, is dropped.
         /// </summary>
         private void OnInvoice_FindByOtherReferenceOperationCompleted(object arg) {
-            if ((this.bw != null)) {
+            if ((this.Invoice_FindByOtherReferenceCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bw(this, new Invoice_FindByOtherReferenceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Invoice_FindByOtherReferenceCompleted(this, new Invoice_FindByOtherReferenceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -204,12 +172,12 @@ namespace Dorlenix.Api.Client.WebService {
         }
         
         /// <summary>
-        /// When bx is null the outcome, including any Error, is dropped.
+        /// When Invoice_GetLinesCompleted is null the outcome, including any Error, is dropped.
         /// </summary>
         private void OnInvoice_GetLinesOperationCompleted(object arg) {
-            if ((this.bx != null)) {
+            if ((this.Invoice_GetLinesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bx(this, new Invoice_GetLinesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Invoice_GetLinesCompleted(this, new Invoice_GetLinesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -256,12 +224,12 @@ namespace Dorlenix.Api.Client.WebService {
         }
         
         /// <summary>
-        /// When bz is null the PDF bytes and any Error are dropped.
+        /// When Invoice_GetPdfCompleted is null the PDF bytes and any Error are dropped.
         /// </summary>
         private void OnInvoice_GetPdfOperationCompleted(object arg) {
-            if ((this.bz != null)) {
+            if ((this.Invoice_GetPdfCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bz(this, new Invoice_GetPdfCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Invoice_GetPdfCompleted(this, new Invoice_GetPdfCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -306,12 +274,12 @@ namespace Dorlenix.Api.Client.WebService {
         }
         
         /// <summary>
-        /// When ca is null the XML and any Error are dropped.
+        /// When Invoice_GetOioXmlCompleted is null the XML and any Error are dropped.
         /// </summary>
         private void OnInvoice_GetOioXmlOperationCompleted(object arg) {
-            if ((this.ca != null)) {
+            if ((this.Invoice_GetOioXmlCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ca(this, new Invoice_GetOioXmlCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Invoice_GetOioXmlCompleted(this, new Invoice_GetOioXmlCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -354,12 +322,12 @@ namespace Dorlenix.Api.Client.WebService {
         }
         
         /// <summary>
-        /// When cb is null the number and any Error are dropped.
+        /// When Invoice_GetNumberCompleted is null the number and any Error are dropped.
         /// </summary>
         private void OnInvoice_GetNumberOperationCompleted(object arg) {
-            if ((this.cb != null)) {
+            if ((this.Invoice_GetNumberCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cb(this, new Invoice_GetNumberCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Invoice_GetNumberCompleted(this, new Invoice_GetNumberCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -404,12 +372,12 @@ namespace Dorlenix.Api.Client.WebService {
         }
         
         /// <summary>
-        /// When cc is null the handle and any Error are dropped.
+        /// When Invoice_GetDebtorCompleted is null the handle and any Error are dropped.
         /// </summary>
         private void OnInvoice_GetDebtorOperationCompleted(object arg) {
-            if ((this.cc != null)) {
+            if ((this.Invoice_GetDebtorCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cc(this, new Invoice_GetDebtorCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Invoice_GetDebtorCompleted(this, new Invoice_GetDebtorCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -452,12 +420,12 @@ namespace Dorlenix.Api.Client.WebService {
         }
         
         /// <summary>
-        /// When cd is null the name and any Error are dropped.
+        /// When Invoice_GetDebtorNameCompleted is null the name and any Error are dropped.
         /// </summary>
         private void OnInvoice_GetDebtorNameOperationCompleted(object arg) {
-            if ((this.cd != null)) {
+            if ((this.Invoice_GetDebtorNameCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cd(this, new Invoice_GetDebtorNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Invoice_GetDebtorNameCompleted(this, new Invoice_GetDebtorNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -499,12 +467,12 @@ namespace Dorlenix.Api.Client.WebService {
         }
         
         /// <summary>
-        /// When ce is null the address and any Error are dropped.
+        /// When Invoice_GetDebtorAddressCompleted is null the address and any Error are dropped.
         /// </summary>
         private void OnInvoice_GetDebtorAddressOperationCompleted(object arg) {
-            if ((this.ce != null)) {
+            if ((this.Invoice_GetDebtorAddressCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ce(this, new Invoice_GetDebtorAddressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Invoice_GetDebtorAddressCompleted(this, new Invoice_GetDebtorAddressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -547,12 +515,12 @@ namespace Dorlenix.Api.Client.WebService {
         }
         
         /// <summary>
-        /// When cf is null the postal code and any Error are dropped.
+        /// When Invoice_GetDebtorPostalCodeCompleted is null the postal code and any Error are dropped.
         /// </summary>
         private void OnInvoice_GetDebtorPostalCodeOperationCompleted(object arg) {
-            if ((this.cf != null)) {
+            if ((this.Invoice_GetDebtorPostalCodeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cf(this, new Invoice_GetDebtorPostalCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Invoice_GetDebtorPostalCodeCompleted(this, new Invoice_GetDebtorPostalCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -594,12 +562,12 @@ namespace Dorlenix.Api.Client.WebService {
         }
         
         /// <summary>
-        /// When cg is null the city and any Error are dropped.
+        /// When Invoice_GetDebtorCityCompleted is null the city and any Error are dropped.
         /// </summary>
         private void OnInvoice_GetDebtorCityOperationCompleted(object arg) {
-            if ((this.cg != null)) {
+            if ((this.Invoice_GetDebtorCityCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cg(this, new Invoice_GetDebtorCityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Invoice_GetDebtorCityCompleted(this, new Invoice_GetDebtorCityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -641,12 +609,12 @@ namespace Dorlenix.Api.Client.WebService {
         }
         
         /// <summary>
-        /// When ch is null the country and any Error are dropped.
+        /// When Invoice_GetDebtorCountryCompleted is null the country and any Error are dropped.
         /// </summary>
         private void OnInvoice_GetDebtorCountryOperationCompleted(object arg) {
-            if ((this.ch != null)) {
+            if ((this.Invoice_GetDebtorCountryCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ch(this, new Invoice_GetDebtorCountryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Invoice_GetDebtorCountryCompleted(this, new Invoice_GetDebtorCountryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -689,12 +657,12 @@ namespace Dorlenix.Api.Client.WebService {
         }
         
         /// <summary>
-        /// When ci is null the EAN and any Error are dropped.
+        /// When Invoice_GetDebtorEanCompleted is null the EAN and any Error are dropped.
         /// </summary>
         private void OnInvoice_GetDebtorEanOperationCompleted(object arg) {
-            if ((this.ci != null)) {
+            if ((this.Invoice_GetDebtorEanCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ci(this, new Invoice_GetDebtorEanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Invoice_GetDebtorEanCompleted(this, new Invoice_GetDebtorEanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

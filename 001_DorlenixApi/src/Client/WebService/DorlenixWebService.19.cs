@@ -1,10 +1,6 @@
 namespace Dorlenix.Api.Client.WebService
 {
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="DorlenixWebServiceSoap12", Namespace="http://dorlenix.com")]
     public partial class DorlenixWebService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <remarks/>

@@ -40,14 +40,14 @@ namespace Dorlenix.Api.Client.WebService {
             // When the field checked here is null, the completion is dropped entirely, including
             // any Error it carries. A failed request then raises nothing, so attach a handler
             // before starting an async call whose outcome matters.
-            if ((this.fp != null)) {
+            if ((this.Order_GetOurReferenceCompleted != null)) {
                 // The cast holds because InvokeAsync always passes InvokeCompletedEventArgs to
                 // this callback.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are forwarded unchanged. The event args
                 // wrap Results as it is, so reading the result when Error is set or Cancelled is
                 // true must not be assumed to work.
-                this.fp(this, new Order_GetOurReferenceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Order_GetOurReferenceCompleted(this, new Order_GetOurReferenceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -97,12 +97,12 @@ namespace Dorlenix.Api.Client.WebService {
         }
         
         private void OnOrder_SetOurReferenceOperationCompleted(object arg) {
-            if ((this.fq != null)) {
+            if ((this.Order_SetOurReferenceCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Set operations return nothing, so their completion uses plain
                 // AsyncCompletedEventArgs carrying only error, cancellation and user state. There
                 // is no Results array to pass on.
-                this.fq(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Order_SetOurReferenceCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -147,9 +147,9 @@ namespace Dorlenix.Api.Client.WebService {
         }
         
         private void OnOrder_GetOurReference2OperationCompleted(object arg) {
-            if ((this.fr != null)) {
+            if ((this.Order_GetOurReference2Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fr(this, new Order_GetOurReference2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Order_GetOurReference2Completed(this, new Order_GetOurReference2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -192,9 +192,9 @@ namespace Dorlenix.Api.Client.WebService {
         }
         
         private void OnOrder_SetOurReference2OperationCompleted(object arg) {
-            if ((this.fs != null)) {
+            if ((this.Order_SetOurReference2Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fs(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Order_SetOurReference2Completed(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -231,9 +231,9 @@ namespace Dorlenix.Api.Client.WebService {
         }
         
         private void OnOrder_GetDateOperationCompleted(object arg) {
-            if ((this.ft != null)) {
+            if ((this.Order_GetDateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ft(this, new Order_GetDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Order_GetDateCompleted(this, new Order_GetDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -276,9 +276,9 @@ namespace Dorlenix.Api.Client.WebService {
         }
         
         private void OnOrder_SetDateOperationCompleted(object arg) {
-            if ((this.fu != null)) {
+            if ((this.Order_SetDateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fu(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Order_SetDateCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -314,9 +314,9 @@ namespace Dorlenix.Api.Client.WebService {
         }
         
         private void OnOrder_GetTermOfPaymentOperationCompleted(object arg) {
-            if ((this.fv != null)) {
+            if ((this.Order_GetTermOfPaymentCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fv(this, new Order_GetTermOfPaymentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Order_GetTermOfPaymentCompleted(this, new Order_GetTermOfPaymentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -351,9 +351,9 @@ namespace Dorlenix.Api.Client.WebService {
         }
         
         private void OnOrder_SetTermOfPaymentOperationCompleted(object arg) {
-            if ((this.fw != null)) {
+            if ((this.Order_SetTermOfPaymentCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fw(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Order_SetTermOfPaymentCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -397,9 +397,9 @@ namespace Dorlenix.Api.Client.WebService {
         }
         
         private void OnOrder_GetDueDateOperationCompleted(object arg) {
-            if ((this.fx != null)) {
+            if ((this.Order_GetDueDateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fx(this, new Order_GetDueDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Order_GetDueDateCompleted(this, new Order_GetDueDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -444,9 +444,9 @@ namespace Dorlenix.Api.Client.WebService {
         }
         
         private void OnOrder_SetDueDateOperationCompleted(object arg) {
-            if ((this.fy != null)) {
+            if ((this.Order_SetDueDateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fy(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Order_SetDueDateCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -482,9 +482,9 @@ namespace Dorlenix.Api.Client.WebService {
         }
         
         private void OnOrder_GetCurrencyOperationCompleted(object arg) {
-            if ((this.fz != null)) {
+            if ((this.Order_GetCurrencyCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fz(this, new Order_GetCurrencyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Order_GetCurrencyCompleted(this, new Order_GetCurrencyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -524,9 +524,9 @@ namespace Dorlenix.Api.Client.WebService {
         }
         
         private void OnOrder_SetCurrencyOperationCompleted(object arg) {
-            if ((this.ga != null)) {
+            if ((this.Order_SetCurrencyCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ga(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Order_SetCurrencyCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -562,9 +562,9 @@ namespace Dorlenix.Api.Client.WebService {
         }
         
         private void OnOrder_GetExchangeRateOperationCompleted(object arg) {
-            if ((this.gb != null)) {
+            if ((this.Order_GetExchangeRateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gb(this, new Order_GetExchangeRateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Order_GetExchangeRateCompleted(this, new Order_GetExchangeRateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -599,9 +599,9 @@ namespace Dorlenix.Api.Client.WebService {
         }
         
         private void OnOrder_SetExchangeRateOperationCompleted(object arg) {
-            if ((this.gc != null)) {
+            if ((this.Order_SetExchangeRateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gc(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Order_SetExchangeRateCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -1,7 +1,6 @@
 #pragma warning disable 1591
 
 namespace Dorlenix.Api.Client.WebService {
-    using Dorlenix.Api.Client.Serialization;
     using System;
     using System.Web.Services;
     using System.Web.Services.Protocols;

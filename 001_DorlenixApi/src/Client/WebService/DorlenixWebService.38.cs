@@ -1,9 +1,5 @@
 namespace Dorlenix.Api.Client.WebService {
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="DorlenixWebServiceSoap12", Namespace="http://dorlenix.com")]
     public partial class DorlenixWebService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         public DepartmentHandle[] EndDepartment_CreateFromDataArray(System.IAsyncResult asyncResult) {
             object[] results = this.EndInvoke(asyncResult);

@@ -8,10 +8,6 @@ namespace Dorlenix.Api.Client.WebService {
     using System.ComponentModel;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="DorlenixWebServiceSoap12", Namespace="http://dorlenix.com")]
     public partial class DorlenixWebService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         public System.IAsyncResult BeginEmployee_UpdateFromDataArray(EmployeeData[] dataArray, System.AsyncCallback callback, object asyncState) {
             return this.BeginInvoke("Employee_UpdateFromDataArray", new object[] {

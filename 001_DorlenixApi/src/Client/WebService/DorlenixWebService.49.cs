@@ -44,9 +44,9 @@ namespace Dorlenix.Api.Client.WebService {
         }
         
         private void OnCashBookEntry_GetDueDateOperationCompleted(object arg) {
-            if ((this.za != null)) {
+            if ((this.CashBookEntry_GetDueDateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.za(this, new CashBookEntry_GetDueDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CashBookEntry_GetDueDateCompleted(this, new CashBookEntry_GetDueDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -86,9 +86,9 @@ namespace Dorlenix.Api.Client.WebService {
         }
         
         private void OnCashBookEntry_SetDueDateOperationCompleted(object arg) {
-            if ((this.zb != null)) {
+            if ((this.CashBookEntry_SetDueDateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.zb(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CashBookEntry_SetDueDateCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -127,9 +127,9 @@ namespace Dorlenix.Api.Client.WebService {
         }
         
         private void OnCashBookEntry_GetDepartmentOperationCompleted(object arg) {
-            if ((this.zc != null)) {
+            if ((this.CashBookEntry_GetDepartmentCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.zc(this, new CashBookEntry_GetDepartmentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CashBookEntry_GetDepartmentCompleted(this, new CashBookEntry_GetDepartmentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -169,9 +169,9 @@ namespace Dorlenix.Api.Client.WebService {
         }
         
         private void OnCashBookEntry_SetDepartmentOperationCompleted(object arg) {
-            if ((this.zd != null)) {
+            if ((this.CashBookEntry_SetDepartmentCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.zd(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CashBookEntry_SetDepartmentCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -210,9 +210,9 @@ namespace Dorlenix.Api.Client.WebService {
         }
         
         private void OnCashBookEntry_GetDistributionKeyOperationCompleted(object arg) {
-            if ((this.ze != null)) {
+            if ((this.CashBookEntry_GetDistributionKeyCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ze(this, new CashBookEntry_GetDistributionKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CashBookEntry_GetDistributionKeyCompleted(this, new CashBookEntry_GetDistributionKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -252,9 +252,9 @@ namespace Dorlenix.Api.Client.WebService {
         }
         
         private void OnCashBookEntry_SetDistributionKeyOperationCompleted(object arg) {
-            if ((this.zf != null)) {
+            if ((this.CashBookEntry_SetDistributionKeyCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.zf(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CashBookEntry_SetDistributionKeyCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -293,9 +293,9 @@ namespace Dorlenix.Api.Client.WebService {
         }
         
         private void OnCashBookEntry_GetProjectOperationCompleted(object arg) {
-            if ((this.zg != null)) {
+            if ((this.CashBookEntry_GetProjectCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.zg(this, new CashBookEntry_GetProjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CashBookEntry_GetProjectCompleted(this, new CashBookEntry_GetProjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -334,9 +334,9 @@ namespace Dorlenix.Api.Client.WebService {
         }
         
         private void OnCashBookEntry_GetCostTypeOperationCompleted(object arg) {
-            if ((this.zh != null)) {
+            if ((this.CashBookEntry_GetCostTypeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.zh(this, new CashBookEntry_GetCostTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CashBookEntry_GetCostTypeCompleted(this, new CashBookEntry_GetCostTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -375,9 +375,9 @@ namespace Dorlenix.Api.Client.WebService {
         }
         
         private void OnCashBookEntry_GetBankPaymentTypeOperationCompleted(object arg) {
-            if ((this.zi != null)) {
+            if ((this.CashBookEntry_GetBankPaymentTypeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.zi(this, new CashBookEntry_GetBankPaymentTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CashBookEntry_GetBankPaymentTypeCompleted(this, new CashBookEntry_GetBankPaymentTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -416,9 +416,9 @@ namespace Dorlenix.Api.Client.WebService {
         }
         
         private void OnCashBookEntry_GetBankPaymentCreditorIdOperationCompleted(object arg) {
-            if ((this.zj != null)) {
+            if ((this.CashBookEntry_GetBankPaymentCreditorIdCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.zj(this, new CashBookEntry_GetBankPaymentCreditorIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CashBookEntry_GetBankPaymentCreditorIdCompleted(this, new CashBookEntry_GetBankPaymentCreditorIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -457,9 +457,9 @@ namespace Dorlenix.Api.Client.WebService {
         }
         
         private void OnCashBookEntry_GetBankPaymentCreditorInvoiceIdOperationCompleted(object arg) {
-            if ((this.zk != null)) {
+            if ((this.CashBookEntry_GetBankPaymentCreditorInvoiceIdCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.zk(this, new CashBookEntry_GetBankPaymentCreditorInvoiceIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CashBookEntry_GetBankPaymentCreditorInvoiceIdCompleted(this, new CashBookEntry_GetBankPaymentCreditorInvoiceIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

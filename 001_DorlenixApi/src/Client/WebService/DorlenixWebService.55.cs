@@ -6,10 +6,6 @@ using System.Xml.Serialization;
 using System.ComponentModel;
 
 namespace Dorlenix.Api.Client.WebService {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name = "DorlenixWebServiceSoap12", Namespace = "http://dorlenix.com")]
     public partial class DorlenixWebService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://dorlenix.com/CreditorGroup_GetAccount", RequestNamespace = "http://dorlenix.com", ResponseNamespace = "http://dorlenix.com", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public AccountHandle CreditorGroup_GetAccount(CreditorGroupHandle creditorGroupHandle) {
