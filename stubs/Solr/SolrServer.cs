@@ -47,8 +47,9 @@ namespace Solr
                 while (true)
                     Handle(listener.GetContext());
             }
-            catch (Exception) when (!listener.IsListening)
+            catch (Exception)
             {
+                // Stop closes the listener, which ends GetContext with an exception.
             }
         }
 
