@@ -248,10 +248,16 @@ namespace Dorlenix.WebServiceStub
             return r;
         }
 
+        /// <summary>UpdateFromData: the record takes the fields sent; those that the API's data class only reads
+        /// (Number, IsSent, UnitCostPrice …) are not sent and keep their stored values.</summary>
         object Update(object data)
         {
             var r = Find(data.GetType().GetProperty("Handle").GetValue(data));
+            var old = new Rec { Data = r.Data };
             r.Data = data;
+            var api = Proxy.GetType("Dorlenix.Api.Data.I" + EntityOf(r.Handle) + "Data");
+            foreach (var p in api == null ? new PropertyInfo[0] : api.GetProperties().Where(p => !p.CanWrite))
+                foreach (var f in new[] { p.Name, p.Name + "Handle" }.Where(f => Prop(r, f) != null)) Set(r, f, Get(old, f));
             Set(r, "Handle", r.Handle);
             return r.Handle;
         }

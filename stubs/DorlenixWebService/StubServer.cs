@@ -70,9 +70,11 @@ namespace Dorlenix.WebServiceStub
                     MemberName = p.Name, MemberType = p.ParameterType, XmlAttributes = new XmlAttributes(p) }).ToArray();
                 var response = m.ReturnType == typeof(void) ? new XmlReflectionMember[0] : new[] { new XmlReflectionMember {
                     MemberName = m.Name + "Result", MemberType = m.ReturnType, XmlAttributes = new XmlAttributes(m.ReturnTypeCustomAttributes) } };
-                return Serializers[m.Name] = XmlSerializer.FromMappings(new XmlMapping[] {
-                    importer.ImportMembersMapping(m.Name, Ns, request, true),
-                    importer.ImportMembersMapping(m.Name + "Response", Ns, response, true) });
+                // One mapping per call: Mono fails to make both at once when they share a type
+                // (Account_GetContraAccount takes and gives an AccountHandle).
+                return Serializers[m.Name] = new[] {
+                    XmlSerializer.FromMappings(new XmlMapping[] { importer.ImportMembersMapping(m.Name, Ns, request, true) })[0],
+                    XmlSerializer.FromMappings(new XmlMapping[] { importer.ImportMembersMapping(m.Name + "Response", Ns, response, true) })[0] };
             }
         }
 
