@@ -110,6 +110,7 @@ namespace Backend.Tests.Dorlenix
             Assert.Equal("Foreign customers", group.Name);
             Assert.Equal(5600, group.Account.Number);
             Assert.Equal(new[] { group }, session.DebtorGroup.FindByName("Foreign customers"));
+            Assert.Empty(session.DebtorGroup.FindByName("DebtorTests no such group"));
             Assert.Equal(new[] { 2, 1 }, session.DebtorGroup.FindByNumber(new[] { 2, 1 }).Select(g => g.Number));
 
             IDebtor inGroup = NewDebtor("DebtorTests-7", 2);

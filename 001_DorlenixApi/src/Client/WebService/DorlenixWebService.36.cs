@@ -98,7 +98,7 @@ namespace Dorlenix.Api.Client.WebService {
         /// All handles travel in one request, so a batch of any size costs a single round trip.
         /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://dorlenix.com/DebtorGroup_GetDataArray", RequestNamespace="http://dorlenix.com", ResponseNamespace="http://dorlenix.com", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        [return: System.Xml.Serialization.XmlElementAttribute("DebtorGroup_GetDataArrayResult")]
+        [return: System.Xml.Serialization.XmlArrayAttribute("DebtorGroup_GetDataArrayResult")]
         public DebtorGroupData[] DebtorGroup_GetDataArray(DebtorGroupHandle[] entityHandles) {
             // The array is passed as one argument and must not be spread into the outer object
             // array.
@@ -357,7 +357,7 @@ namespace Dorlenix.Api.Client.WebService {
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://dorlenix.com/DebtorGroup_GetAll", RequestNamespace="http://dorlenix.com", ResponseNamespace="http://dorlenix.com", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        [return: System.Xml.Serialization.XmlElementAttribute("DebtorGroup_GetAllResult")]
+        [return: System.Xml.Serialization.XmlArrayAttribute("DebtorGroup_GetAllResult")]
         public DebtorGroupHandle[] DebtorGroup_GetAll() {
             // The operation takes no arguments, but Invoke still needs an array, so an empty one
             // is passed. The request is then an empty element named after the operation.
@@ -445,7 +445,7 @@ namespace Dorlenix.Api.Client.WebService {
         /// Looks up many numbers in one request; the whole int array goes as one argument.
         /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://dorlenix.com/DebtorGroup_FindByNumberList", RequestNamespace="http://dorlenix.com", ResponseNamespace="http://dorlenix.com", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        [return: System.Xml.Serialization.XmlElementAttribute("DebtorGroup_FindByNumberListResult")]
+        [return: System.Xml.Serialization.XmlArrayAttribute("DebtorGroup_FindByNumberListResult")]
         public DebtorGroupHandle[] DebtorGroup_FindByNumberList(int[] numbers) {
             object[] results = this.Invoke("DebtorGroup_FindByNumberList", new object[] {
                         numbers});
@@ -485,7 +485,7 @@ namespace Dorlenix.Api.Client.WebService {
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://dorlenix.com/DebtorGroup_FindByName", RequestNamespace="http://dorlenix.com", ResponseNamespace="http://dorlenix.com", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        [return: System.Xml.Serialization.XmlElementAttribute("DebtorGroup_FindByNameResult")]
+        [return: System.Xml.Serialization.XmlArrayAttribute("DebtorGroup_FindByNameResult")]
         public DebtorGroupHandle[] DebtorGroup_FindByName(string name) {
             // The result is an array, so one name can yield zero, one or several groups.
             object[] results = this.Invoke("DebtorGroup_FindByName", new object[] {
@@ -525,7 +525,7 @@ namespace Dorlenix.Api.Client.WebService {
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://dorlenix.com/DebtorGroup_GetDebtors", RequestNamespace="http://dorlenix.com", ResponseNamespace="http://dorlenix.com", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        [return: System.Xml.Serialization.XmlElementAttribute("DebtorGroup_GetDebtorsResult")]
+        [return: System.Xml.Serialization.XmlArrayAttribute("DebtorGroup_GetDebtorsResult")]
         public DebtorHandle[] DebtorGroup_GetDebtors(DebtorGroupHandle debtorGroupHandle) {
             // Returns handles of the member customers only. Reading their data needs further
             // calls.
@@ -616,7 +616,7 @@ namespace Dorlenix.Api.Client.WebService {
         /// array.
         /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://dorlenix.com/DeliveryLocation_CreateFromDataArray", RequestNamespace="http://dorlenix.com", ResponseNamespace="http://dorlenix.com", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        [return: System.Xml.Serialization.XmlElementAttribute("DeliveryLocation_CreateFromDataArrayResult")]
+        [return: System.Xml.Serialization.XmlArrayAttribute("DeliveryLocation_CreateFromDataArrayResult")]
         public DeliveryLocationHandle[] DeliveryLocation_CreateFromDataArray(DeliveryLocationData[] dataArray) {
             // The whole data array is passed as one argument.
             object[] results = this.Invoke("DeliveryLocation_CreateFromDataArray", new object[] {
